@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+namespace JavaCore.java.util
+{
+    class Calendar
+    {
+        internal static void DefineNativeMethod(VM.TCLDCVersion j2me, VM.TDojaVersion doja, Dictionary<string, Method> native_methods)
+        {
+            native_methods.Add("java/util/Calendar.getTime()Ljava/util/Date;", new getTime());
+        }
+
+        sealed class getTime : Method
+        {
+            public getTime() : base(METHOD_ATTRIBUTE.PUBLIC | METHOD_ATTRIBUTE.FINAL)
+            {
+            }
+            /// <summary>
+            /// Writes year, zero-based month and day into the calendar's field array at indices 1,
+            /// 2 and 5; the Date pushed is new and unset, so it does not carry them.
+            /// </summary>
+            public override void Execute(Environment env)
+            {
+                JavaObject cornObj = env.DataStack.Pop() as JavaObject;
+                JavaObject ret = new JavaObject(env.vm.getClass("java/util/Date"));
+                
+                int[] date = cornObj.fields[0].GetIntArray();
+                date[1] = DateTime.Now.Year;
+                date[2] = DateTime.Now.Month - 1;
+                date[5] = DateTime.Now.Day;
+                cornObj.fields[0].SetIntArray(date);
+                env.DataStack.Push(ret);
+            }
+        }
+    }
+}
