@@ -1,0 +1,10 @@
+package com.nttdocomo.ui;
+
+public interface MediaResource
+{
+    void use();
+
+    void unuse();
+
+    void dispose();
+}

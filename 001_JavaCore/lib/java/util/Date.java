@@ -1,0 +1,8 @@
+package java.util;
+
+public class Date
+{
+    public Date()
+    {
+    }
+}

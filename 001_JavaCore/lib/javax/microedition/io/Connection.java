@@ -1,0 +1,6 @@
+package javax.microedition.io;
+
+public interface Connection
+{
+    void close();
+}

@@ -1,0 +1,10 @@
+namespace JavaCore
+{
+    public class Platform
+    {
+        public enum TDevice
+        {
+            DoCoMo_900i,
+        }
+    }
+}
