@@ -1153,13 +1153,13 @@ public class AppMain {
         // Guard: the strings are rewritten only when entry 1 of the table hashes to the same value
         // as the "終了" case below, so a table that has already been replaced or has other contents
         // is left as it is.
-        if (defined.GetHashCode () == 4335132) {
+        if (JavaCore.VM.HashCode (defined) == 4335132) {
           for (int i = 0; i < objs.Length; ++i) {
             cs = objs [i].fields [0].GetCharArray (); defined = new string (cs);
-            // The switch keys are String.GetHashCode values of the text read from the game's char
-            // arrays. They only match on a runtime whose string hash gives the same numbers, and
-            // two different strings with equal hashes would get the same replacement.
-            switch (defined.GetHashCode ()) {
+            // The switch keys are Java String.hashCode values of the text read from the game's char
+            // arrays, the hash the VM gives this_hash. Two different strings with equal hashes
+            // would get the same replacement.
+            switch (JavaCore.VM.HashCode (defined)) {
               // Any string whose hash matches no case keeps its own chars in cs and is rewrapped
               // unchanged.
               case 32: cs = " ".ToCharArray (); break;
@@ -1545,7 +1545,7 @@ public class AppMain {
       if (objs != null) {
         for (int i = 0; i < objs.Length; ++i) {
           cs = objs [i].fields [0].GetCharArray (); defined = new string (cs);
-          switch (defined.GetHashCode ()) {
+          switch (JavaCore.VM.HashCode (defined)) {
             case -408513796: cs = "ワイン".ToCharArray (); break;
             case 3977902: cs = "カニ".ToCharArray (); break;
             case 4698: cs = "馬".ToCharArray (); break;
@@ -1990,14 +1990,14 @@ public class AppMain {
           if (objs != null) {
             String defined; Char[] c;
             c = objs [1].fields [0].GetCharArray (); defined = new String (c);
-            int defined_n = defined.GetHashCode ();
+            int defined_n = JavaCore.VM.HashCode (defined);
             // The table is treated as untranslated only when entry 1 hashes to one of these six
             // keys. Each of them is also a case below, so after a rewrite the check still passes
             // and the same mapping is applied again.
             if (defined_n == 4335132 || defined_n == -86257846 || defined_n == -1046634959 || defined_n == 1548596693 || defined_n == 881538210 || defined_n == 518761197) {
               for (int i = 0; i < objs.Length; ++i) {
                 c = objs [i].fields [0].GetCharArray (); defined = new String (c);
-                defined_n = defined.GetHashCode ();
+                defined_n = JavaCore.VM.HashCode (defined);
                 int n = defined_n;
                 // A hash of 0 is mapped to an empty string. Any string with hash 0 becomes empty,
                 // not just the empty string.
