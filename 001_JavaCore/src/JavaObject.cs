@@ -8,7 +8,8 @@ namespace JavaCore
         public JavaObject(JavaClass jc)
         {
             this.jc = jc;
-            fields = new Variable[jc.fieldDescriptors.Count];
+            // A class entry that no jar holds gives an object without fields.
+            fields = new Variable[jc == null ? 0 : jc.fieldDescriptors.Count];
             for (int i = 0; i < fields.Length; i++)
             {
                 fields[i] = new Variable(JavaClass.DefaultValue(jc.fieldDescriptors[i]));

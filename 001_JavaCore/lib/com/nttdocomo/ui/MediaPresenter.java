@@ -1,0 +1,5 @@
+package com.nttdocomo.ui;
+
+public interface MediaPresenter
+{
+}
