@@ -45,7 +45,7 @@ namespace Tests
         /// <summary>
         /// Runs AppMain.Main in root with input; gives standard output and error.
         /// </summary>
-        public static (string output, string error) Main(string root, string input)
+        public static (string output, string error) RunMain(string root, string input)
         {
             string cwd = Directory.GetCurrentDirectory();
             TextReader inWas = Console.In;

@@ -11,7 +11,7 @@ namespace Tests
         [Fact]
         public void PostIsAnsweredByAppMainsProxy()
         {
-            var (output, _) = AppRunner.Main(AppRunner.Folder(0, "jobs", "HttpJob", "DoJa-3.5"), "0\n");
+            var (output, _) = AppRunner.RunMain(AppRunner.Folder(0, "jobs", "HttpJob", "DoJa-3.5"), "0\n");
             Assert.Contains(AppRunner.Dialog("HTTP", "49 49"), output);
         }
 

@@ -11,7 +11,7 @@ namespace Tests
     {
         static (string output, string error) Run(string appClass, string profile = "DoJa-3.5")
         {
-            return AppRunner.Main(AppRunner.Folder(0, "jobs", appClass, profile), "0\n");
+            return AppRunner.RunMain(AppRunner.Folder(0, "jobs", appClass, profile), "0\n");
         }
 
         [Fact]

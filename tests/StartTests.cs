@@ -11,7 +11,7 @@ namespace Tests
         public void ChosenAppShowsItsDialogThenTheListAgain()
         {
             string root = AppRunner.Folder(0, "jobs", "StartApp", "DoJa-3.5");
-            var (output, _) = AppRunner.Main(root, "0\n");
+            var (output, _) = AppRunner.RunMain(root, "0\n");
             string list = "Bradalio\nBurger Time\n0: StartApp\n";
             Assert.Equal(list + AppRunner.Dialog("Hello", "i-appli") + list, output);
         }
@@ -20,7 +20,7 @@ namespace Tests
         public void LauncherAnswersANumberThatIsNotListed()
         {
             string root = AppRunner.Folder(0, "jobs", "StartApp", "DoJa-3.5");
-            var (output, _) = AppRunner.Main(root, "7\nx\n");
+            var (output, _) = AppRunner.RunMain(root, "7\nx\n");
             Assert.Contains("0: StartApp\nThere is no app numbered 7.\nBradalio\n", output);
             Assert.Contains("There is no app numbered x.\n", output);
             Assert.DoesNotContain("Hello", output);
@@ -34,7 +34,7 @@ namespace Tests
             CultureInfo.CurrentUICulture = new CultureInfo("ja-JP");
             try
             {
-                Assert.StartsWith("ジー・モード\nバーガータイム\n0: StartApp\n", AppRunner.Main(root, "").output);
+                Assert.StartsWith("ジー・モード\nバーガータイム\n0: StartApp\n", AppRunner.RunMain(root, "").output);
             }
             finally
             {
@@ -46,7 +46,7 @@ namespace Tests
         public void ClassInitRunsFirstAndOverridesDispatchAndUnregisteredNativesReport()
         {
             string root = AppRunner.Folder(0, "jobs", "RulesJob", "DoJa-3.5");
-            var (output, error) = AppRunner.Main(root, "0\n");
+            var (output, error) = AppRunner.RunMain(root, "0\n");
             // Counter.log is read after <clinit> made it 1 * 10 + 2; Derived.two() answers 20;
             // Object.hashCode is registered by no native, so it reports and gives 0.
             Assert.Contains(AppRunner.Dialog("Rules", "12 42 12 20 0"), output);
