@@ -40,14 +40,13 @@ namespace JavaCore
     }
 
     /// <summary>
-    /// A running bytecode method: its locals, pc, and where its operands start on the DataStack.
+    /// A running bytecode method: its locals, and where its operands start on the DataStack.
     /// </summary>
     public class Frame
     {
         public Method method;
         public Frame parent;
         public object[] locals;
-        public int pc;
         public int stackBase;
         public int depth;
 

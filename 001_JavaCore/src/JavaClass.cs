@@ -26,11 +26,9 @@ namespace JavaCore
     {
         const byte CONSTANT_Utf8 = 1, CONSTANT_Integer = 3, CONSTANT_Float = 4, CONSTANT_Long = 5,
             CONSTANT_Double = 6, CONSTANT_Class = 7, CONSTANT_String = 8, CONSTANT_NameAndType = 12;
-        const ushort ACC_INTERFACE = 0x0200;
 
         public string name;
         public int this_hash;
-        public ushort access_flags;
         public JavaClass superClass;
         public List<JavaClass> interfaces = new List<JavaClass>();
         public bool initialized;
@@ -48,8 +46,6 @@ namespace JavaCore
         public Method[] methods;
         public Dictionary<string, int> vtableIndex = new Dictionary<string, int>();
         public Dictionary<string, Method> declared = new Dictionary<string, Method>();
-
-        public bool IsInterface { get { return (access_flags & ACC_INTERFACE) != 0; } }
 
         public JavaClass(VM vm, string name, byte[] data)
         {
@@ -115,8 +111,7 @@ namespace JavaCore
                 }
             }
 
-            access_flags = (ushort)U2(data, ref p);
-            p += 2;
+            p += 4; // access_flags, this_class
             int super_index = U2(data, ref p);
             vm.RegisterClass(this);
             if (super_index != 0)
@@ -393,7 +388,7 @@ namespace JavaCore
         static uint U4(byte[] data, ref int p)
         {
             uint v = ((uint)data[p] << 24) | ((uint)data[p + 1] << 16) | ((uint)data[p + 2] << 8) | data[p + 3];
-            p += 4;
+            p += 4; // access_flags, this_class
             return v;
         }
 

@@ -89,7 +89,6 @@ namespace JavaCore
             while (true)
             {
                 int op = code[pc];
-                f.pc = pc;
                 switch (op)
                 {
                     case 0x00: pc++; break;                                         // nop
@@ -260,7 +259,6 @@ namespace JavaCore
                             MemberRef r = (MemberRef)cp[U2(pc + 1)].GetObject();
                             Method m = Resolve(env, op, r);
                             pc += op == 0xb9 ? 5 : 3;
-                            f.pc = pc;
                             m.Execute(env);
                             break;
                         }

@@ -12,7 +12,6 @@ namespace JavaCore
         public const ushort STATIC = 0x0008;
         public const ushort FINAL = 0x0010;
         public const ushort NATIVE = 0x0100;
-        public const ushort ABSTRACT = 0x0400;
     }
 
     /// <summary>
