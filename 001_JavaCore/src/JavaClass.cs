@@ -388,7 +388,7 @@ namespace JavaCore
         static uint U4(byte[] data, ref int p)
         {
             uint v = ((uint)data[p] << 24) | ((uint)data[p + 1] << 16) | ((uint)data[p + 2] << 8) | data[p + 3];
-            p += 4; // access_flags, this_class
+            p += 4;
             return v;
         }
 
