@@ -15,10 +15,11 @@ namespace Tests
         }
 
         [Fact]
-        public void VectorFindsItsElementsByReference()
+        public void VectorFindsItsElementsByEquals()
         {
-            // size, indexOf(b, 0), indexOf(b, 2), indexOf(c), contains("d"), contains(a), elementAt(2) == c
-            Assert.Contains(AppRunner.Dialog("Vector", "3 1 -1 2 0 1 1"), Run("VectorJob").output);
+            // size, indexOf(b, 0), indexOf(b, 2), indexOf(c), contains("d"), contains(a), elementAt(2) == c,
+            // then indexOf and contains of strings equal to c and a that are other objects
+            Assert.Contains(AppRunner.Dialog("Vector", "3 1 -1 2 0 1 1 2 1"), Run("VectorJob").output);
         }
 
         [Fact]
@@ -27,6 +28,11 @@ namespace Tests
             DateTime now = DateTime.Now;
             string today = now.Year + " " + (now.Month - 1) + " " + now.Day;
             Assert.Contains(AppRunner.Dialog("Calendar", today), Run("CalendarJob").output);
+            // The Date that getTime gives holds the time it was called, in milliseconds since 1970 UTC.
+            long before = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+            var (vm, _) = AppRunner.RunApp(AppRunner.Place(AppRunner.NewRoot(), 0, "jobs", "CalendarJob", "DoJa-3.5"), AppRunner.Info());
+            object time = ((JavaObject)vm.getClass("CalendarJob").static_fields[0].GetObject()).fields[0].GetObject();
+            Assert.InRange((long)time, before, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds());
         }
 
         [Fact]
@@ -61,7 +67,7 @@ namespace Tests
         public void Vector3DCrossesDotsAndNormalizes()
         {
             // a x b twice (into a, and into c), (4096,0,0) . (8192,5,7) / 4096, (3,4,0) * 4096 / 5
-            Assert.Contains(AppRunner.Dialog("Vector3D", "0 0 -4096 0 0 -4096 8192 2457 3276 0"), Run("Vector3DJob").output);
+            Assert.Contains(AppRunner.Dialog("Vector3D", "0 0 4096 0 0 4096 8192 2457 3276 0"), Run("Vector3DJob").output);
         }
 
         [Fact]
@@ -103,6 +109,8 @@ namespace Tests
                 Assert.Equal(entry.ToArray(), ((JavaObject)statics[1].GetObject()).fields[4].GetByteArray());
             }
             Assert.Equal(Enumerable.Range(0, 40).Select(i => (byte)i), ((JavaObject)statics[2].GetObject()).fields[3].GetByteArray());
+            // pos=16,length=10: the 10 bytes from byte 56 of the file.
+            Assert.Equal(Enumerable.Range(56, 10).Select(i => (byte)i), ((JavaObject)statics[3].GetObject()).fields[4].GetByteArray());
         }
 
         [Fact]

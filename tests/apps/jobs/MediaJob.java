@@ -8,6 +8,7 @@ public class MediaJob extends IApplication
 {
     static MediaImage scratchpad, resource;
     static MediaSound sound;
+    static MediaImage slice;
 
     public void start()
     {
@@ -17,6 +18,8 @@ public class MediaJob extends IApplication
         resource.use();
         sound = MediaManager.getSound("scratchpad:///0");
         sound.use();
+        slice = MediaManager.getImage("scratchpad:///1;pos=16,length=10");
+        slice.use();
     }
 }
 

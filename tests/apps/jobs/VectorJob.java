@@ -11,6 +11,7 @@ public class VectorJob extends IApplication
         v.addElement(b);
         v.addElement(c);
         Show.ints("Vector", new int[] { v.size(), v.indexOf(b, 0), v.indexOf(b, 2), v.indexOf(c),
-            v.contains("d") ? 1 : 0, v.contains(a) ? 1 : 0, v.elementAt(2) == c ? 1 : 0 });
+            v.contains("d") ? 1 : 0, v.contains(a) ? 1 : 0, v.elementAt(2) == c ? 1 : 0,
+            v.indexOf(new String(new byte[] { 'c' })), v.contains(new String(new byte[] { 'a' })) ? 1 : 0 });
     }
 }

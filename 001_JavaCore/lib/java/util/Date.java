@@ -2,6 +2,8 @@ package java.util;
 
 public class Date
 {
+    private long time;
+
     public Date()
     {
     }

@@ -17,12 +17,13 @@ namespace JavaCore.java.util
             }
             /// <summary>
             /// Writes year, zero-based month and day into the calendar's field array at indices 1,
-            /// 2 and 5; the Date pushed is new and unset, so it does not carry them.
+            /// 2 and 5; the Date pushed holds the current time, milliseconds since 1970 UTC.
             /// </summary>
             public override void Execute(Environment env)
             {
                 JavaObject cornObj = env.DataStack.Pop() as JavaObject;
                 JavaObject ret = new JavaObject(env.vm.getClass("java/util/Date"));
+                ret.fields[0].SetObject(DateTimeOffset.Now.ToUnixTimeMilliseconds());
                 
                 int[] date = cornObj.fields[0].GetIntArray();
                 date[1] = DateTime.Now.Year;

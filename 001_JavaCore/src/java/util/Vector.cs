@@ -13,6 +13,17 @@ namespace JavaCore.java.util
             native_methods.Add("java/util/Vector.contains(Ljava/lang/Object;)Z", new contains());
         }
 
+        /// <summary>
+        /// other.equals(o), run through slot 2 of other's method table, java/lang/Object's equals.
+        /// </summary>
+        static bool JavaEquals(Environment env, JavaObject other, JavaObject o)
+        {
+            env.DataStack.Push(other);
+            env.DataStack.Push(o);
+            env.ExecuteFromNative(other.jc.methods[2]);
+            return env.DataStack.PopInt() != 0;
+        }
+
         sealed class size : Method
         {
             public size() : base(METHOD_ATTRIBUTE.PUBLIC)
@@ -48,8 +59,8 @@ namespace JavaCore.java.util
                 this.parameters_size = this.parameters_real_size = 3;
             }
             /// <summary>
-            /// Comparison is by reference, not equals(); a start index beyond count returns -1 and
-            /// a negative one throws.
+            /// Comparison is by equals(); a start index beyond count returns -1 and a negative one
+            /// throws.
             /// </summary>
             public override void Execute(Environment env)
             {
@@ -68,7 +79,7 @@ namespace JavaCore.java.util
                 }
                 else
                 {
-                    for (int i = index; i < count; i++) if (vec[i] == other) { env.DataStack.Push(i); return; }
+                    for (int i = index; i < count; i++) if (JavaEquals(env, other, vec[i])) { env.DataStack.Push(i); return; }
                 }
                 env.DataStack.Push(-1);
             }
@@ -96,7 +107,7 @@ namespace JavaCore.java.util
                 }
                 else
                 {
-                    for (int i = 0; i < count; i++) if (vec[i] == other) { env.DataStack.Push(1); return; }
+                    for (int i = 0; i < count; i++) if (JavaEquals(env, other, vec[i])) { env.DataStack.Push(1); return; }
                 }
                 env.DataStack.Push(0);
             }

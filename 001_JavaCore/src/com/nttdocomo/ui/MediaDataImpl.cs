@@ -62,18 +62,18 @@ namespace JavaCore.com.nttdocomo.ui
                             idx = path.IndexOf("pos=");
                             if (idx >= 0)
                             {
-                                path = path.Remove(0, idx + 4);
-                                // Everything after "pos=" is parsed, so any further parameters
-                                // after the offset make int.Parse throw.
-                                pos = int.Parse(path);
+                                // Parameters are separated by ",", e.g. "pos=16,length=10".
+                                pos = int.Parse(path.Substring(idx + 4).Split(',')[0]);
                             }
                             else
                             {
                                 pos = 0;
                             }
-                            // Example: a 100-byte area with pos=16 yields 84 bytes; pos beyond the
-                            // size gives a negative length and the array allocation throws.
-                            size = env.vm.RunAppJam.GetSpSize(sp_id) - pos;
+                            // Example: a 100-byte area with pos=16 yields 84 bytes, or length bytes
+                            // where "length=" is given; pos beyond the size gives a negative length
+                            // and the array allocation throws.
+                            idx = path.IndexOf("length=");
+                            size = idx >= 0 ? int.Parse(path.Substring(idx + 7).Split(',')[0]) : env.vm.RunAppJam.GetSpSize(sp_id) - pos;
                         }
 
                         buf = new byte[size];

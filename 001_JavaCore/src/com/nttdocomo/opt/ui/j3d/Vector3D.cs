@@ -29,16 +29,16 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 
         /// <summary>
         /// Result is rescaled by 4096 after the multiply, so with 4096 = 1.0 the cross of
-        /// (4096,0,0) and (0,4096,0) gives (0,0,-4096) here, because b leads each term. r must not
-        /// alias a or b: r[0] is written before r[1] and r[2] read a[0] and b[0].
+        /// (4096,0,0) and (0,4096,0) gives (0,0,4096). r must not alias a or b: r[0] is written
+        /// before r[1] and r[2] read a[0] and b[0].
         /// </summary>
         public static void Cross(int[] r, int[] a, int[] b)
         {
             // Products are in 32-bit int arithmetic, so components above roughly 32768 in
             // magnitude can overflow before the divide.
-            r[0] = (b[1] * a[2] - b[2] * a[1]) / 4096;
-            r[1] = (b[2] * a[0] - b[0] * a[2]) / 4096;
-            r[2] = (b[0] * a[1] - b[1] * a[0]) / 4096;
+            r[0] = (a[1] * b[2] - a[2] * b[1]) / 4096;
+            r[1] = (a[2] * b[0] - a[0] * b[2]) / 4096;
+            r[2] = (a[0] * b[1] - a[1] * b[0]) / 4096;
         }
 
         public static int Dot(int[] a, int[] b)
