@@ -1902,11 +1902,10 @@ public class AppMain {
   /// </summary>
   private sealed class mediaAction : JavaCore.Method {
     /// <summary>
-    /// The parameter size is set to 1, while Execute pops four values: two ints, the presenter and
-    /// this.
+    /// Execute pops four values: two ints, the presenter and this.
     /// </summary>
     public mediaAction () : base (unchecked((ushort)49)) {
-	this.parameters_size = this.parameters_real_size = unchecked((ushort)1);
+	this.parameters_size = this.parameters_real_size = unchecked((ushort)4);
     }
     public override void Execute (JavaCore.Environment env) {
       int j = env.DataStack.PopInt ();
