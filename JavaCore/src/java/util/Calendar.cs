@@ -21,15 +21,15 @@ namespace JavaCore.java.util
             /// </summary>
             public override void Execute(Environment env)
             {
-                JavaObject cornObj = env.DataStack.Pop() as JavaObject;
+                JavaObject calendar = env.DataStack.Pop() as JavaObject;
                 JavaObject ret = new JavaObject(env.vm.getClass("java/util/Date"));
                 ret.fields[0].SetObject(DateTimeOffset.Now.ToUnixTimeMilliseconds());
                 
-                int[] date = cornObj.fields[0].GetIntArray();
+                int[] date = calendar.fields[0].GetIntArray();
                 date[1] = DateTime.Now.Year;
                 date[2] = DateTime.Now.Month - 1;
                 date[5] = DateTime.Now.Day;
-                cornObj.fields[0].SetIntArray(date);
+                calendar.fields[0].SetIntArray(date);
                 env.DataStack.Push(ret);
             }
         }

@@ -27,10 +27,10 @@ namespace JavaCore.com.nttdocomo.ui
             /// </summary>
             public override void Execute(Environment env)
             {
-                int v3 = env.DataStack.PopInt();
-                JavaObject v2 = env.DataStack.Pop() as JavaObject;
-                JavaObject v1 = env.DataStack.Pop() as JavaObject;
-                env.vm.RequestDialog(new string(v1.fields[0].GetCharArray()), new string(v2.fields[0].GetCharArray()), v3);
+                int type = env.DataStack.PopInt();
+                JavaObject message = env.DataStack.Pop() as JavaObject;
+                JavaObject title = env.DataStack.Pop() as JavaObject;
+                env.vm.RequestDialog(new string(title.fields[0].GetCharArray()), new string(message.fields[0].GetCharArray()), type);
             }
         }
         sealed class getResult : Method

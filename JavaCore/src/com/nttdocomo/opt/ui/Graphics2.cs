@@ -20,17 +20,17 @@ namespace JavaCore.com.nttdocomo.opt.ui
                 this.parameters_size = this.parameters_real_size = 5;
             }
             /// <summary>
-            /// Five slots: the receiver plus four ints, popped last-first; v5, the first int, and
-            /// the receiver are discarded.
+            /// Five slots: the receiver plus four ints, popped last-first; the first int, unused,
+            /// and the receiver are discarded.
             /// </summary>
             public override void Execute(Environment env)
             {
-                int v1 = env.DataStack.PopInt();
-                int v2 = env.DataStack.PopInt();
-                int v3 = env.DataStack.PopInt();
-                int v5 = env.DataStack.PopInt();
-                JavaObject img = env.DataStack.Pop() as JavaObject;
-                env.vm.Graphics.setRenderMode(env.ID, v3, v2, v1);
+                int dst = env.DataStack.PopInt();
+                int src = env.DataStack.PopInt();
+                int mode = env.DataStack.PopInt();
+                env.DataStack.PopInt();
+                env.DataStack.Pop();
+                env.vm.Graphics.setRenderMode(env.ID, mode, src, dst);
             }
         }
         sealed class drawNthImage0 : Method

@@ -34,8 +34,8 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
             public override void Execute(Environment env)
             {
                 double r;
-                int v3 = env.DataStack.PopInt();
-                r = System.Math.Sqrt((double)v3);
+                int value = env.DataStack.PopInt();
+                r = System.Math.Sqrt(value);
                 int ret = (int)r;
                 env.DataStack.Push(ret);
             }
@@ -49,10 +49,10 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
             }
             public override void Execute(Environment env)
             {
-                int v3 = env.DataStack.PopInt();
+                int angle = env.DataStack.PopInt();
                 // The argument is taken as radians, and the result maps sin's -1..1 into about
                 // 0.34..0.66 of 4096; for example input 0 gives (0+PAI)/PAI_2*4096 = 2048.
-                double r = (System.Math.Sin(v3) + PAI) / PAI_2;
+                double r = (System.Math.Sin(angle) + PAI) / PAI_2;
                 int ret = (int)(r*4096);
                 env.DataStack.Push(ret);
             }
@@ -66,8 +66,8 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
             }
             public override void Execute(Environment env)
             {
-                int v3 = env.DataStack.PopInt();
-                double r = (System.Math.Cos(v3) + PAI) / PAI_2;
+                int angle = env.DataStack.PopInt();
+                double r = (System.Math.Cos(angle) + PAI) / PAI_2;
                 int ret = (int)(r * 4096);
                 env.DataStack.Push(ret);
             }
@@ -85,11 +85,11 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
             /// </summary>
             public override void Execute(Environment env)
             {
-                int v2 = env.DataStack.PopInt();
-                int v1 = env.DataStack.PopInt();
+                int x = env.DataStack.PopInt();
+                int y = env.DataStack.PopInt();
 
-                double arg1 = ((float)v2 / 4096) * PAI_2;
-                double arg2 = ((float)v1 / 4096) * PAI_2;
+                double arg1 = ((float)x / 4096) * PAI_2;
+                double arg2 = ((float)y / 4096) * PAI_2;
                 double r = System.Math.Atan2(arg2, arg1);
                 int ret = (int)(((r + PAI) / PAI_2) * 4096);
                 env.DataStack.Push(ret);
