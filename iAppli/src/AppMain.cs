@@ -1127,11 +1127,11 @@ public class AppMain {
   /// </summary>
   private sealed class setImage : JavaCore.Method {
     /// <summary>
-    /// base(1) and parameter size 1 + 1 describe an instance method with one object argument. The
+    /// PUBLIC and parameter size 1 + 1 describe an instance method with one object argument. The
     /// pops in Execute must stay in step with this count.
     /// </summary>
-    public setImage () : base (unchecked((ushort)1)) {
-      this.parameters_size = this.parameters_real_size = unchecked((ushort)(1 + 1));
+    public setImage () : base (JavaCore.METHOD_ATTRIBUTE.PUBLIC) {
+      this.parameters_size = this.parameters_real_size = 1 + 1;
     }
     public override void Execute (JavaCore.Environment env) {
       // Arguments come off the data stack in reverse order: the Image argument is popped first and
@@ -1904,8 +1904,8 @@ public class AppMain {
     /// <summary>
     /// Execute pops four values: two ints, the presenter and this.
     /// </summary>
-    public mediaAction () : base (unchecked((ushort)49)) {
-	this.parameters_size = this.parameters_real_size = unchecked((ushort)4);
+    public mediaAction () : base (49) {
+	this.parameters_size = this.parameters_real_size = 4;
     }
     public override void Execute (JavaCore.Environment env) {
       int j = env.DataStack.PopInt ();
@@ -1971,8 +1971,8 @@ public class AppMain {
     /// Instance method with no arguments. Only the receiver is popped, which matches parameter size
     /// 1.
     /// </summary>
-    public x_b () : base (unchecked((ushort)20)) {
-      this.parameters_size = this.parameters_real_size = unchecked((ushort)1);
+    public x_b () : base (20) {
+      this.parameters_size = this.parameters_real_size = 1;
     }
     public override void Execute (JavaCore.Environment env) {
       JavaCore.JavaObject thiz = env.DataStack.Pop () as JavaCore.JavaObject;
