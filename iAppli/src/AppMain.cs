@@ -1141,10 +1141,9 @@ public class AppMain {
       // Field 16 of the receiver takes the image first, so the setter's own effect is kept before
       // the string tables are changed.
       thiz.fields [16].SetObject (img);
-      // A new instance of the class in constant-pool slot 121 is created only to reach that
-      // class's static fields; its constructor is never run here.
-      JavaCore.JavaObject o = new JavaCore.JavaObject (thiz.jc.constants [121].GetObject () as JavaCore.JavaClass);
-      JavaCore.JavaObject[] objs = o.jc.static_fields [40].GetObjectArray () as JavaCore.JavaObject[];
+      // The class in constant-pool slot 121 holds the string tables in its static fields.
+      JavaCore.JavaClass jc = thiz.jc.constants [121].GetObject () as JavaCore.JavaClass;
+      JavaCore.JavaObject[] objs = jc.static_fields [40].GetObjectArray () as JavaCore.JavaObject[];
       string defined; char[] cs;
       // When the table is null the whole rename step is skipped. A table with fewer than two
       // entries would throw at objs[1].
@@ -1534,14 +1533,13 @@ public class AppMain {
           }
         }
         // The rebuilt array is written back into static field 40 only in the non-null branch.
-        // Static fields of the class are shared, so setting them through the new instance o
-        // affects every user of the class.
-        o.jc.static_fields [40].SetObjectArray (objs);
+        // Static fields of the class are shared, so setting them affects every user of the class.
+        jc.static_fields [40].SetObjectArray (objs);
       }
       // The second table, static field 65, holds item names and is rewritten with no guard. Run on
       // it twice, already-mapped names only change if their new hash happens to be one of the
       // keys.
-      objs = o.jc.static_fields [65].GetObjectArray () as JavaCore.JavaObject[];
+      objs = jc.static_fields [65].GetObjectArray () as JavaCore.JavaObject[];
       if (objs != null) {
         for (int i = 0; i < objs.Length; ++i) {
           cs = objs [i].fields [0].GetCharArray (); defined = new string (cs);
@@ -1892,7 +1890,7 @@ public class AppMain {
         }
         // The array is written back after every entry has been rebuilt, in the same way as field
         // 40.
-        o.jc.static_fields [65].SetObjectArray (objs);
+        jc.static_fields [65].SetObjectArray (objs);
       }
     }
   }
@@ -1908,9 +1906,9 @@ public class AppMain {
 	this.parameters_size = this.parameters_real_size = 4;
     }
     public override void Execute (JavaCore.Environment env) {
-      int j = env.DataStack.PopInt ();
-      int i = env.DataStack.PopInt ();
-      JavaCore.JavaObject jm = env.DataStack.Pop () as JavaCore.JavaObject;
+      int param = env.DataStack.PopInt ();
+      int type = env.DataStack.PopInt ();
+      JavaCore.JavaObject presenter = env.DataStack.Pop () as JavaCore.JavaObject;
       JavaCore.JavaObject thiz = env.DataStack.Pop () as JavaCore.JavaObject;
       JavaCore.JavaObject[] mArr = thiz.fields [0].GetObjectArray() as JavaCore.JavaObject[];
       int[] mSt = thiz.fields [2].GetIntArray ();
@@ -1921,15 +1919,13 @@ public class AppMain {
       // nothing happens.
       if (mCtrl != 1)
 	return;
-      // This instance is never used after it is made.
-      JavaCore.JavaObject jmc = new JavaCore.JavaObject (thiz.jc.constants [1].GetObject () as JavaCore.JavaClass);
       // Only three media slots are checked. mArr, mSt, mLoop and mListener must each have at least
       // three entries.
       for (int k = 0; k < 3; ++k) {
         // The presenter is matched by reference against each slot, so an equal object that is a
         // different instance never matches.
-        if (jm == mArr[k]) {
-          switch (i) {
+        if (presenter == mArr[k]) {
+          switch (type) {
             case 1:
                 mSt [k] = 1;
                 break;
@@ -1938,7 +1934,7 @@ public class AppMain {
                 // Event 3 on a looping slot restarts playback by pushing the presenter and calling
                 // its method 16, and the slot stays marked 1. Event 2, or event 3 on a non-looping
                 // slot, marks the slot 0.
-                if (mLoop [k] != 0 && i == 3) {
+                if (mLoop [k] != 0 && type == 3) {
                   env.DataStack.Push (mArr [k]);
                   env.ExecuteFromNative (mArr [k].jc.methods [16]);
                   mSt [k] = 1;
@@ -1948,12 +1944,13 @@ public class AppMain {
                 break;
           }
           // The listener gets the same four values that were popped, pushed back in the original
-          // order (receiver, presenter, i, j), so its method 10 sees the first call's arguments.
+          // order (receiver, presenter, type, param), so its method 10 sees the first call's
+          // arguments.
           if (mListener [k] != null) {
             env.DataStack.Push (mListener [k]);
-            env.DataStack.Push (jm);
-            env.DataStack.Push (i);
-            env.DataStack.Push (j);
+            env.DataStack.Push (presenter);
+            env.DataStack.Push (type);
+            env.DataStack.Push (param);
             env.ExecuteFromNative (mListener [k].jc.methods [10]);
           }
 	}
@@ -1996,8 +1993,7 @@ public class AppMain {
             if (defined_n == 4335132 || defined_n == -86257846 || defined_n == -1046634959 || defined_n == 1548596693 || defined_n == 881538210 || defined_n == 518761197) {
               for (int i = 0; i < objs.Length; ++i) {
                 c = objs [i].fields [0].GetCharArray (); defined = new String (c);
-                defined_n = JavaCore.VM.HashCode (defined);
-                int n = defined_n;
+                int n = JavaCore.VM.HashCode (defined);
                 // A hash of 0 is mapped to an empty string. Any string with hash 0 becomes empty,
                 // not just the empty string.
                 if (n == 0) {
